@@ -71,8 +71,9 @@ namespace Domaca_uloha
 			double y = double.MaxValue, ymax = double.MinValue;
 			foreach (string h in hrany)
 			{
-				y = Math.Min(y, cisla(h)[0]);
-				ymax = Math.Max(ymax, cisla(h)[1]);
+				double[] c = cisla(h);
+				y = Math.Min(y, c[0]);
+				ymax = Math.Max(ymax, c[1]);
 			}
 			aktiv.Clear();
 			for (; y < ymax; y++)
@@ -80,8 +81,9 @@ namespace Domaca_uloha
 				// An edge is active from its lower y up to, not including, its upper y.
 				foreach (string h in hrany)
 				{
-					if (cisla(h)[0] == y) aktiv.Add(h);
-					if (cisla(h)[1] == y) aktiv.Remove(h);
+					double[] c = cisla(h);
+					if (c[0] == y) aktiv.Add(h);
+					if (c[1] == y) aktiv.Remove(h);
 				}
 				List<double> x = new List<double>();
 				foreach (string h in aktiv)

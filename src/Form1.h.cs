@@ -49,12 +49,12 @@ namespace Domaca_uloha
 		private void InitializeComponent()
 		{
 
-			this.vypln = (new System.Windows.Forms.Button());
-			this.hranica = (new System.Windows.Forms.Button());
-			this.koniec = (new System.Windows.Forms.Button());
-			this.pictureBox1 = (new System.Windows.Forms.PictureBox());
-			this.label1 = (new System.Windows.Forms.Label());
-			this.vymaz = (new System.Windows.Forms.Button());
+			this.vypln = new System.Windows.Forms.Button();
+			this.hranica = new System.Windows.Forms.Button();
+			this.koniec = new System.Windows.Forms.Button();
+			this.pictureBox1 = new System.Windows.Forms.PictureBox();
+			this.label1 = new System.Windows.Forms.Label();
+			this.vymaz = new System.Windows.Forms.Button();
 			this.SuspendLayout();
 			// 
 			// vypln
